@@ -119,7 +119,7 @@ internal sealed class DatabaseBackedDcsCoordinatesConverter : DcsCoordinatesConv
         return new Coordinates(latitude, longitude);
     }
 
-    public override (double X, double Y) Wgs84ToUtm(Coordinates coordinates)
+    public override (double latitude, double longitude) Wgs84ToUtm(Coordinates coordinates)
     {
         ArgumentNullException.ThrowIfNull(coordinates);
 

@@ -1,0 +1,10 @@
+namespace Database.Data.World
+{
+    public interface IMapReferencePoint
+    {
+        double Latitude { get; }
+        double Longitude { get; }
+        double LocalX { get; }
+        double LocalY { get; }
+    }
+}

@@ -2,15 +2,15 @@ using MissionPlot.Converters.DcsCoordinatesConverter;
 using System.Globalization;
 
 // Usage: <theatre> to-wgs84 <x> <y>   or   <theatre> to-dcs <latitude> <longitude>
-if (args.Length != 4 || (args[1] != "to-wgs84" && args[1] != "to-dcs"))
+if (args.Length != 4 || (args[1] != "to-wgs84" && args[1] != "to-dcs")
+    || !double.TryParse(args[2], NumberStyles.Float, CultureInfo.InvariantCulture, out double first)
+    || !double.TryParse(args[3], NumberStyles.Float, CultureInfo.InvariantCulture, out double second))
 {
     Console.Error.WriteLine("Usage: <theatre> to-wgs84 <x> <y> | <theatre> to-dcs <latitude> <longitude>");
     return 2;
 }
 
 string theatre = args[0];
-double first = double.Parse(args[2], CultureInfo.InvariantCulture);
-double second = double.Parse(args[3], CultureInfo.InvariantCulture);
 
 DcsCoordinatesConverter converter;
 try
